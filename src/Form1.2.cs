@@ -31,7 +31,7 @@ namespace charaCode
 				// Both images are replaced before the file is parsed, so a read that throws below
 				// leaves blank images with the old selector text.
 				pictureBox.Image = new Bitmap(pictureBox.Width, pictureBox.Height);
-				savePictureBox.Image = new Bitmap(savePictureBox.Width, savePictureBox.Height);
+				savePictureBox.Image = new Bitmap(16, 16);
 			} else {
 				MessageBox.Show("コードファイル名が入力されていません。", "警告", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 			return;

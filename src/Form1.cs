@@ -1,6 +1,9 @@
 using System;
 using System.ComponentModel;
 using System.Drawing;
+using System.Drawing.Drawing2D;
+using System.Drawing.Imaging;
+using System.IO;
 using System.Threading;
 using System.Windows.Forms;
 
@@ -173,6 +176,7 @@ namespace charaCode
             // so DotToHexSet can tell painted pixels apart by their alpha value.
             Bitmap bmp1 = new Bitmap(16, 16);                   //保存画像
             savePictureBox.Image = bmp1;
+            viewPictureBox.Image = bmp1;
 
             // Sets the dialog's starting colour to black.
             colorDialog.Color = Color.Black;                    //カラーダイアログの初期色設定
@@ -225,7 +229,10 @@ namespace charaCode
         /// </summary>
         private void DotButton_Click(object sender, EventArgs e)
         {
+            pictureBox.Image = new Bitmap(pictureBox.Width, pictureBox.Height);
+            savePictureBox.Image = new Bitmap(16, 16);
             DrawDots();
+            DrawView();
         }
 
         private void DrawDots()                                //点の描画
@@ -838,8 +845,10 @@ namespace charaCode
         {
             // Works on a copy, so reading pixels does not touch the displayed image.
             Bitmap savebmp = new Bitmap(savePictureBox.Image);
+            Array.Clear(areaL, 0, areaL.Length);
+            Array.Clear(areaR, 0, areaR.Length);
             // Here x is the horizontal pixel position and y is the vertical one, as GetPixel
-            // expects. Each pixel is stored with x as the first array index.
+            // expects. Each pixel is stored with the row y as the first array index.
             for (int x = 0; x <= 15;  x++) 
             { 
                     for (int y = 0; y <= 15; y++) 
@@ -852,20 +861,279 @@ namespace charaCode
                         // itself is opaque.
                         if (c.A == 255) 
                         {
-                            // y values 0–7 go to areaL and 8–15 go to areaR with y − 8. For
-                            // example, pixel (3, 10) sets areaR[3, 2].
-                            if (y <= 7)
+                            // x values 0–7 go to areaL and 8–15 go to areaR with x − 8. For
+                            // example, pixel (10, 3) sets areaR[3, 2].
+                            if (x <= 7)
                             {
-                                // Only sets 1. Entries that are already 1 are never cleared here.
-                                areaL[x, y] = 1;
+                                areaL[y, x] = 1;
                             }
                             else 
                             {
-                                areaR[x, y - 8] = 1;
+                                areaR[y, x - 8] = 1;
                             }
                         }
                     }
             }
+        }
+
+        /// <summary>
+        /// 16進1桁を4ビットに変換 先頭が左端の点
+        /// </summary>
+        private int[] HexToBits(string hex)
+        {
+            int value = Convert.ToInt32(hex, 16);
+            int[] toBits = new int[4];
+
+            for (int i = 0; i <= 3; i++)
+            {
+                toBits[i] = (value >> (3 - i)) & 1;
+            }
+
+            return toBits;
+        }
+
+        /// <summary>
+        /// 領域の内容を16進コードに変換してセット
+        /// </summary>
+        private void BitschengeHex()
+        {
+            // The inverse of DrawDots: row r's selectors ending 0 take columns 0–3 of the half
+            // and those ending 1 take columns 4–7.
+            for (int row = 0; row <= 15; row++)
+            {
+                for (int half = 0; half <= 1; half++)
+                {
+                    int valueL = 0;
+                    int valueR = 0;
+
+                    for (int j = half * 4; j <= half * 4 + 3; j++)
+                    {
+                        valueL = valueL * 2 + areaL[row, j];
+                        valueR = valueR * 2 + areaR[row, j];
+                    }
+
+                    this.Controls["domainUpDownL" + row.ToString("00") + half].Text = valueL.ToString("X");
+                    this.Controls["domainUpDownR" + row.ToString("00") + half].Text = valueR.ToString("X");
+                }
+            }
+        }
+
+        /// <summary>
+        /// 完成画像の描画
+        /// </summary>
+        private void DrawView()
+        {
+            if (viewPictureBox.Size.Width == 16)
+            {
+                viewPictureBox.Image = savePictureBox.Image;
+            }
+            else
+            {
+                // A fresh bitmap, so erased dots leave the preview too. Each dot becomes a crisp
+                // N/16-pixel block.
+                Bitmap viewbmp = new Bitmap(viewPictureBox.Width, viewPictureBox.Height);
+                Graphics g = Graphics.FromImage(viewbmp);
+                g.InterpolationMode = InterpolationMode.NearestNeighbor;
+                g.PixelOffsetMode = PixelOffsetMode.Half;
+                Rectangle r1 = new Rectangle(0, 0, 16, 16);
+                Rectangle r2 = new Rectangle(0, 0, viewbmp.Width, viewbmp.Height);
+                g.DrawImage(savePictureBox.Image, r2, r1, GraphicsUnit.Pixel);
+                g.Dispose();
+                viewPictureBox.Image = viewbmp;
+            }
+        }
+
+        /// <summary>
+        /// コード作成ボタンの呼び出し関数
+        /// </summary>
+        private void CodeButton_Click(object sender, EventArgs e)
+        {
+            DotToHexSet();
+            BitschengeHex();
+        }
+
+        /// <summary>
+        /// 完成画像サイズの変更
+        /// </summary>
+        private void ComboBox1_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            int size = int.Parse(comboBox1.SelectedItem.ToString());
+            // The box is AutoSize, so it takes the size of the new bitmap.
+            viewPictureBox.Image = new Bitmap(size, size);
+            DrawView();
+        }
+
+        /// <summary>
+        /// グリッド上のクリックで点を描画・消去
+        /// </summary>
+        private void PictureBox_MouseDown(object sender, MouseEventArgs e)
+        {
+            int x = e.X / 25;
+            int y = e.Y / 25;
+
+            // Clicks past the 16 × 16 cells hit no cell.
+            if (x > 15 || y > 15)
+            {
+                return;
+            }
+
+            Bitmap savebmp = new Bitmap(savePictureBox.Image);
+            Bitmap drabmp = new Bitmap(pictureBox.Image);
+
+            // In eraser mode the cell goes back to transparent, so the grid lines of the
+            // background show again.
+            Brush b = new SolidBrush(eraseSet ? Color.Transparent : colorPanel.BackColor);
+            Graphics g1 = Graphics.FromImage(drabmp);
+            Graphics g2 = Graphics.FromImage(savebmp);
+            g1.CompositingMode = CompositingMode.SourceCopy;
+            g2.CompositingMode = CompositingMode.SourceCopy;
+            g1.FillRectangle(b, x * 25, y * 25, 25, 25);
+            g2.FillRectangle(b, x, y, 1, 1);
+            g1.Dispose();
+            g2.Dispose();
+            b.Dispose();
+
+            pictureBox.Image = drabmp;
+            savePictureBox.Image = savebmp;
+            DrawView();
+        }
+
+        /// <summary>
+        /// 点描画モード
+        /// </summary>
+        private void SnapButton_Click(object sender, EventArgs e)
+        {
+            eraseSet = false;
+            snapButton.BackColor = Color.Gold;
+            eraseButton.BackColor = Color.Azure;
+        }
+
+        /// <summary>
+        /// 消しゴムモード
+        /// </summary>
+        private void EraseButton_Click(object sender, EventArgs e)
+        {
+            eraseSet = true;
+            eraseButton.BackColor = Color.Gold;
+            snapButton.BackColor = Color.Azure;
+        }
+
+        /// <summary>
+        /// ドット色の選択
+        /// </summary>
+        private void ColorButton_Click(object sender, EventArgs e)
+        {
+            if (colorDialog.ShowDialog() == DialogResult.OK)
+            {
+                colorPanel.BackColor = colorDialog.Color;
+            }
+        }
+
+        private void LRotateButton_Click(object sender, EventArgs e)
+        {
+            TurnDots(RotateFlipType.Rotate270FlipNone);          //左回転
+        }
+
+        private void RRotateButton_Click(object sender, EventArgs e)
+        {
+            TurnDots(RotateFlipType.Rotate90FlipNone);           //右回転
+        }
+
+        private void LRChengeButton_Click(object sender, EventArgs e)
+        {
+            TurnDots(RotateFlipType.RotateNoneFlipX);            //左右反転
+        }
+
+        private void UDChengeButton_Click(object sender, EventArgs e)
+        {
+            TurnDots(RotateFlipType.RotateNoneFlipY);            //上下反転
+        }
+
+        /// <summary>
+        /// 回転・反転 移動ボタンと同じ手順で再描画
+        /// </summary>
+        private void TurnDots(RotateFlipType type)
+        {
+            Bitmap turnbmp = new Bitmap(savePictureBox.Image);
+            turnbmp.RotateFlip(type);
+            savePictureBox.Image = turnbmp;
+            DotToHexSet();
+            BitschengeHex();
+            pictureBox.Image = new Bitmap(pictureBox.Width, pictureBox.Height);
+
+            DrawDots();
+            DrawView();
+        }
+
+        private void 画像保存ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            this.saveFileDialog.FileName = "画像.png";
+            this.saveFileDialog.Filter = "PNG形式|*.png";
+
+            if (saveFileDialog.ShowDialog() == DialogResult.OK)
+            {
+                if (saveFileDialog.FileName != "")
+                {
+                    // The preview has the size chosen in 完成画像サイズ.
+                    viewPictureBox.Image.Save(saveFileDialog.FileName, ImageFormat.Png);
+                }
+                else
+                {
+                    MessageBox.Show("画像ファイル名が入力されていません。", "警告", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                }
+            }
+        }
+
+        private void 進コード保存ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            this.saveFileDialog.FileName = "コード.csv";
+            this.saveFileDialog.Filter = "テキスト形式|*.csv";
+
+            if (saveFileDialog.ShowDialog() == DialogResult.OK)
+            {
+                if (saveFileDialog.FileName != "")
+                {
+                    // Lines 0 to 15 hold the L rows and lines 16 to 31 the R rows, two digits
+                    // each, as 進コード読込 reads them.
+                    string[] lines = new string[32];
+
+                    for (int i = 0; i <= 15; i++)
+                    {
+                        string row = i.ToString("00");
+                        lines[i] = this.Controls["domainUpDownL" + row + "0"].Text + this.Controls["domainUpDownL" + row + "1"].Text;
+                        lines[16 + i] = this.Controls["domainUpDownR" + row + "0"].Text + this.Controls["domainUpDownR" + row + "1"].Text;
+                    }
+
+                    File.WriteAllLines(saveFileDialog.FileName, lines);
+                }
+                else
+                {
+                    MessageBox.Show("コードファイル名が入力されていません。", "警告", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                }
+            }
+        }
+
+        private void 終了ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
+
+        private void 取扱説明書ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            MessageBox.Show(
+                "グリッド左右の16進コード欄(左側が左半分、右側が右半分 1行2桁×16行)を選び「ドット作成」を押すと、グリッドにドット絵を描きます。\n" +
+                "グリッドをクリックすると点を描きます。点描画ボタンで描画、消しゴムボタンで消去に切り替えます。\n" +
+                "「ドット色」で次に描く点の色を選びます。\n" +
+                "「コード作成」を押すと、描いたドット絵を16進コードに変換します。\n" +
+                "「完成画像サイズ」で完成画像の大きさ(16～64)を選びます。\n" +
+                "編集タブ: 左回転・右回転・左右反転・上下反転、▲▼◀▶で1マスずつ移動します。\n" +
+                "ファイルメニュー: 完成画像をPNGで保存、16進コードをCSVで保存・読込、終了。",
+                "取扱説明書", MessageBoxButtons.OK, MessageBoxIcon.Information);
+        }
+
+        private void バージョン情報ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            MessageBox.Show(this.Text + "\nバージョン " + Application.ProductVersion, "バージョン情報", MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
     }
 }
