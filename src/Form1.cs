@@ -930,14 +930,22 @@ namespace charaCode
             else
             {
                 // A fresh bitmap, so erased dots leave the preview too. Each dot becomes a crisp
-                // N/16-pixel block.
+                // N/16-pixel block (nearest neighbour); DrawImage would blur it.
+                Bitmap savebmp = (Bitmap)savePictureBox.Image;
                 Bitmap viewbmp = new Bitmap(viewPictureBox.Width, viewPictureBox.Height);
                 Graphics g = Graphics.FromImage(viewbmp);
-                g.InterpolationMode = InterpolationMode.NearestNeighbor;
-                g.PixelOffsetMode = PixelOffsetMode.Half;
-                Rectangle r1 = new Rectangle(0, 0, 16, 16);
-                Rectangle r2 = new Rectangle(0, 0, viewbmp.Width, viewbmp.Height);
-                g.DrawImage(savePictureBox.Image, r2, r1, GraphicsUnit.Pixel);
+                int n = viewbmp.Width;
+
+                for (int x = 0; x <= 15; x++)
+                {
+                    for (int y = 0; y <= 15; y++)
+                    {
+                        Brush b = new SolidBrush(savebmp.GetPixel(x, y));
+                        g.FillRectangle(b, x * n / 16, y * n / 16, (x + 1) * n / 16 - x * n / 16, (y + 1) * n / 16 - y * n / 16);
+                        b.Dispose();
+                    }
+                }
+
                 g.Dispose();
                 viewPictureBox.Image = viewbmp;
             }
@@ -1054,7 +1062,8 @@ namespace charaCode
         /// </summary>
         private void TurnDots(RotateFlipType type)
         {
-            Bitmap turnbmp = new Bitmap(savePictureBox.Image);
+            // A clone: Mono's libgdiplus leaves a new Bitmap(image) copy unflipped.
+            Bitmap turnbmp = (Bitmap)savePictureBox.Image.Clone();
             turnbmp.RotateFlip(type);
             savePictureBox.Image = turnbmp;
             DotToHexSet();
