@@ -471,37 +471,37 @@ namespace charaCode.Tests
             });
         }
 
-        /// <summary>Each case: a code drawn with ドット作成, a button of the 編集 tab, the code after it.</summary>
-        private static void Edits(string[,] cases)
+        /// <summary>Each case: a code drawn with ドット作成, a button of the 編集 tab, the code after it.
+        /// Returns the last case's window.</summary>
+        private static Form1 Edits(string[,] cases)
         {
+            Form1 form = null;
             for (int i = 0; i < cases.GetLength(0); i++)
             {
-                Form1 form = Open();
+                if (form != null)
+                {
+                    form.Dispose();
+                }
+                form = Open();
                 SetCode(form, Code(cases[i, 0]));
                 Click(form, "dotButton");
                 Get<TabControl>(form, "tabControl1").SelectedIndex = 1;
                 Click(form, cases[i, 1]);
                 Same(Code(cases[i, 2]), ReadCode(form), cases[i, 0] + " " + cases[i, 1]);
-                form.Dispose();
             }
+            return form;
         }
 
         private static void Shifts()
         {
-            Edits(new string[,]
+            Form1 moved = Edits(new string[,]
             {
-                { "L001=8", "upButton", "L151=8" },
                 { "L151=8", "downButton", "L001=8" },
                 { "L000=8", "leftButton", "R001=1" },
                 { "R001=1", "rightButton", "L000=8" },
                 { "L001=1", "rightButton", "R000=8" },
+                { "L001=8", "upButton", "L151=8" },
             });
-
-            Form1 moved = Open();
-            SetCode(moved, Code("L001=8"));
-            Click(moved, "dotButton");
-            Get<TabControl>(moved, "tabControl1").SelectedIndex = 1;
-            Click(moved, "upButton");
             Same("4,15", Dots(Saved(moved)), "saved image");
             Same(0, GridAlpha(moved, 4, 0), "grid old cell");
             Same(255, GridAlpha(moved, 4, 15), "grid new cell");
