@@ -912,10 +912,18 @@ namespace charaCode
                         valueR = valueR * 2 + areaR[row, j];
                     }
 
-                    this.Controls["domainUpDownL" + row.ToString("00") + half].Text = valueL.ToString("X");
-                    this.Controls["domainUpDownR" + row.ToString("00") + half].Text = valueR.ToString("X");
+                    Selector("L", row, half).Text = valueL.ToString("X");
+                    Selector("R", row, half).Text = valueR.ToString("X");
                 }
             }
+        }
+
+        /// <summary>
+        /// 16進コード欄 domainUpDown{side}{row:00}{half}
+        /// </summary>
+        private Control Selector(string side, int row, int half)
+        {
+            return this.Controls["domainUpDown" + side + row.ToString("00") + half];
         }
 
         /// <summary>
@@ -1108,9 +1116,8 @@ namespace charaCode
 
                     for (int i = 0; i <= 15; i++)
                     {
-                        string row = i.ToString("00");
-                        lines[i] = this.Controls["domainUpDownL" + row + "0"].Text + this.Controls["domainUpDownL" + row + "1"].Text;
-                        lines[16 + i] = this.Controls["domainUpDownR" + row + "0"].Text + this.Controls["domainUpDownR" + row + "1"].Text;
+                        lines[i] = Selector("L", i, 0).Text + Selector("L", i, 1).Text;
+                        lines[16 + i] = Selector("R", i, 0).Text + Selector("R", i, 1).Text;
                     }
 
                     File.WriteAllLines(saveFileDialog.FileName, lines);
