@@ -28,8 +28,12 @@ namespace charaCode
 		if (dr_messagebox == DialogResult.OK)	{
 			if (openFileDialog.FileName != "") {
 				str_hex_buffer = System.IO.File.ReadAllLines(@openFileDialog.FileName);
-				// Both images are replaced before the file is parsed, so a read that throws below
-				// leaves blank images with the old selector text.
+				// A file of fewer than 32 lines, or with a line that does not start with two hex
+				// digits, is refused before anything is cleared.
+				if (str_hex_buffer.Length < 32 || Array.FindIndex(str_hex_buffer, 0, 32, s => s.Length < 2 || !Uri.IsHexDigit(s[0]) || !Uri.IsHexDigit(s[1])) >= 0) {
+					MessageBox.Show("コードファイルの形式が正しくありません。", "警告", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+					return;
+				}
 				pictureBox.Image = new Bitmap(pictureBox.Width, pictureBox.Height);
 				savePictureBox.Image = new Bitmap(16, 16);
 			} else {
@@ -43,8 +47,7 @@ namespace charaCode
 		char[] hex_data = new char[32 * 2];
 		int j = 0;
 
-		// The file must have at least 32 lines, each with at least two characters, or this loop
-		// throws. Only the first two characters of each line are used, and anything after them,
+		// Only the first two characters of each of the 32 lines are used, and anything after them,
 		// such as a comma, is ignored.
 		for (int i = 0; i <= 32 - 1; i++) {
 			char[] c = str_hex_buffer[i].ToCharArray();

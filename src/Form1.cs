@@ -3,6 +3,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Drawing.Imaging;
+using System.Globalization;
 using System.IO;
 using System.Threading;
 using System.Windows.Forms;
@@ -229,6 +230,19 @@ namespace charaCode
         /// </summary>
         private void DotButton_Click(object sender, EventArgs e)
         {
+            // Text that HexToBits can't read, such as an empty selector or "G", is refused before
+            // anything is cleared.
+            foreach (Control control in this.Controls)
+            {
+                int value;
+
+                if (control is DomainUpDown && !int.TryParse(control.Text, NumberStyles.AllowHexSpecifier, null, out value))
+                {
+                    MessageBox.Show("16進コードが正しくありません。", "警告", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    return;
+                }
+            }
+
             pictureBox.Image = new Bitmap(pictureBox.Width, pictureBox.Height);
             savePictureBox.Image = new Bitmap(16, 16);
             DrawDots();

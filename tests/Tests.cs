@@ -26,7 +26,7 @@ namespace charaCode.Tests
             var tests = new List<KeyValuePair<string, Action>>();
             tests.Add(Test("job 2: a second copy closes while another holds the mutex", OneCopyAtATime));
             tests.Add(Test("job 1: the window starts with grid, selectors and resources", Start));
-            tests.Add(Test("job 3: ドット作成 draws exactly the selectors' pattern", DotButtonDrawsSelectors));
+            tests.Add(Test("job 3: ドット作成 draws exactly the selectors' pattern, warns on a non-hex digit", DotButtonDrawsSelectors));
             tests.Add(Test("job 3: ドット作成 again drops dots whose digit changed", DotButtonAgainDropsOldDots));
             tests.Add(Test("job 4: コード作成 gives back the code, not mirrored", CodeButtonInvertsDots));
             tests.Add(Test("job 5: 完成画像サイズ 64 gives crisp 4 px dots", PreviewSize));
@@ -39,7 +39,7 @@ namespace charaCode.Tests
             tests.Add(Test("job 9: shifts move one cell and wrap round", Shifts));
             tests.Add(Test("job 10: 画像保存 writes the preview at its size; Cancel writes nothing", SavePng));
             tests.Add(Test("job 11: 16進コード保存 writes the 32 lines", SaveCsv));
-            tests.Add(Test("job 12: 16進コード読込 restores a saved file, upper-cases, Cancel keeps all", LoadCsv));
+            tests.Add(Test("job 12: 16進コード読込 restores a saved file, upper-cases; Cancel or a bad file keeps all", LoadCsv));
             tests.Add(Test("job 13: 終了 closes the window", Quit));
             tests.Add(Test("job 14, 15: 取扱説明書 and バージョン情報 message boxes", HelpMenu));
 
@@ -232,9 +232,15 @@ namespace charaCode.Tests
                 }
             };
             timer.Start();
-            open();
-            timer.Stop();
-            timer.Dispose();
+            try
+            {
+                open();
+            }
+            finally
+            {
+                timer.Stop();
+                timer.Dispose();
+            }
         }
 
         /// <summary>Answers a file dialog with a path, or cancels it when path is null.</summary>
@@ -256,11 +262,11 @@ namespace charaCode.Tests
             });
         }
 
-        /// <summary>Opens a message box through item and returns its title and text.</summary>
-        private static string[] MessageBoxOf(Form1 form, string item)
+        /// <summary>Runs open, which shows a message box, and returns the box's title and text.</summary>
+        private static string[] MessageBoxOf(Action open)
         {
             string[] seen = null;
-            Modal(() => Menu(form, item), () =>
+            Modal(open, () =>
             {
                 foreach (Form box in OpenForms())
                 {
@@ -349,6 +355,10 @@ namespace charaCode.Tests
             Same(255, GridAlpha(form, 2, 0), "grid dot");
             Same(0, GridAlpha(form, 1, 0), "grid gap");
             Same(Color.Black.ToArgb(), ((Bitmap)Saved(form)).GetPixel(0, 0).ToArgb(), "dot colour");
+
+            Get<DomainUpDown>(form, "domainUpDownL000").Text = "G";
+            Same("警告", MessageBoxOf(() => Click(form, "dotButton"))[0], "warning");
+            Same("0,0 2,0 15,15", Dots(Saved(form)), "saved image after the warning");
         }
 
         private static void DotButtonAgainDropsOldDots()
@@ -571,6 +581,23 @@ namespace charaCode.Tests
             File.WriteAllLines(lower, lines);
             FileDialog(form, "進コード読込ToolStripMenuItem", "openFileDialog", lower);
             Same(Code("L000=A", "L001=B"), ReadCode(form), "upper-cased");
+
+            // 31 lines; then 32 lines, one of them not two hex digits.
+            string bad = TempFile("bad.csv");
+            string[] shortLines = new string[31];
+            for (int i = 0; i < 31; i++)
+            {
+                shortLines[i] = "FF";
+            }
+            lines[9] = "G0";
+            foreach (string[] badLines in new[] { shortLines, lines })
+            {
+                File.WriteAllLines(bad, badLines);
+                before = Saved(form);
+                Same("警告", MessageBoxOf(() => FileDialog(form, "進コード読込ToolStripMenuItem", "openFileDialog", bad))[0], badLines.Length + " lines: warning");
+                Same(Code("L000=A", "L001=B"), ReadCode(form), badLines.Length + " lines: selectors");
+                Check(object.ReferenceEquals(before, Saved(form)), badLines.Length + " lines: image replaced");
+            }
         }
 
         private static void Quit()
@@ -584,14 +611,14 @@ namespace charaCode.Tests
         private static void HelpMenu()
         {
             Form1 form = Open();
-            string[] manual = MessageBoxOf(form, "取扱説明書ToolStripMenuItem");
+            string[] manual = MessageBoxOf(() => Menu(form, "取扱説明書ToolStripMenuItem"));
             Same("取扱説明書", manual[0], "manual title");
             foreach (string control in new[] { "ドット作成", "コード作成", "消しゴム", "ドット色", "完成画像サイズ", "左回転", "上下反転", "PNG", "CSV" })
             {
                 Check(manual[1].Contains(control), "manual names " + control);
             }
 
-            string[] version = MessageBoxOf(form, "バージョン情報ToolStripMenuItem");
+            string[] version = MessageBoxOf(() => Menu(form, "バージョン情報ToolStripMenuItem"));
             Same("バージョン情報", version[0], "version title");
             // ProductVersion is the entry assembly's: this test program's here, charaCode's own
             // (1.0.0.0, from its AssemblyInfo) when the program runs.
