@@ -205,6 +205,7 @@ namespace charaCode
 		// redraw that follows.
 		DotToHexSet();
 		BitschengeHex();
+		pictureBox.Image.Dispose();
 		pictureBox.Image = new Bitmap(pictureBox.Width, pictureBox.Height);
 
 		DrawDots();
@@ -244,6 +245,7 @@ namespace charaCode
 		replaycolor.Dispose();
 		DotToHexSet();
 		BitschengeHex();
+		pictureBox.Image.Dispose();
 		pictureBox.Image = new Bitmap(pictureBox.Width, pictureBox.Height);
 
 		DrawDots();
@@ -283,6 +285,7 @@ namespace charaCode
 		replaycolor.Dispose();
 		DotToHexSet();
 		BitschengeHex();
+		pictureBox.Image.Dispose();
 		pictureBox.Image = new Bitmap(pictureBox.Width, pictureBox.Height);
 
 		DrawDots();
@@ -324,6 +327,7 @@ namespace charaCode
 		replaycolor.Dispose();
 		DotToHexSet();
 		BitschengeHex();
+		pictureBox.Image.Dispose();
 		pictureBox.Image = new Bitmap(pictureBox.Width, pictureBox.Height);
 
 		DrawDots();

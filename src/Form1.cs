@@ -786,6 +786,8 @@ namespace charaCode
             // Each call copies both images, paints onto the copies and then swaps them in. A row
             // is therefore added on top of whatever was already shown. Cells whose bit is 0 are
             // not painted, so dots drawn earlier stay visible.
+            Image oldsave = savePictureBox.Image;
+            Image olddra = pictureBox.Image;
             Bitmap savebmp = new Bitmap(savePictureBox.Image);      //保存イメージペインに登録
             Bitmap drabmp = new Bitmap(pictureBox.Image);           //表示イメージペインに登録
 
@@ -849,6 +851,9 @@ namespace charaCode
             g1.Dispose();
             g2.Dispose();
             b.Dispose();
+            // The copies are shown now, also as a 16-pixel preview, so the old images are released.
+            oldsave.Dispose();
+            olddra.Dispose();
 
         }
 
@@ -886,8 +891,10 @@ namespace charaCode
                                 areaR[y, x - 8] = 1;
                             }
                         }
+                        b.Dispose();
                     }
             }
+            savebmp.Dispose();
         }
 
         /// <summary>
