@@ -230,8 +230,8 @@ namespace charaCode
         /// </summary>
         private void DotButton_Click(object sender, EventArgs e)
         {
-            // Text that HexToBits can't read, such as an empty selector or "G", is refused before
-            // anything is cleared.
+            // A selector that isn't a plain hex number, such as an empty one or "G", which
+            // HexToBits can't read, is refused before anything is cleared.
             foreach (Control control in this.Controls)
             {
                 int value;
