@@ -204,7 +204,7 @@ namespace charaCode
 		// savePictureBox.Image must already hold the shifted bitmap before these calls and the
 		// redraw that follows.
 		DotToHexSet();
-		BitschengeHex();
+		BitsToHex();
 		pictureBox.Image.Dispose();
 		pictureBox.Image = new Bitmap(pictureBox.Width, pictureBox.Height);
 
@@ -244,7 +244,7 @@ namespace charaCode
 		savePictureBox.Image = movecolor;
 		replaycolor.Dispose();
 		DotToHexSet();
-		BitschengeHex();
+		BitsToHex();
 		pictureBox.Image.Dispose();
 		pictureBox.Image = new Bitmap(pictureBox.Width, pictureBox.Height);
 
@@ -284,7 +284,7 @@ namespace charaCode
 		savePictureBox.Image = movecolor;
 		replaycolor.Dispose();
 		DotToHexSet();
-		BitschengeHex();
+		BitsToHex();
 		pictureBox.Image.Dispose();
 		pictureBox.Image = new Bitmap(pictureBox.Width, pictureBox.Height);
 
@@ -326,7 +326,7 @@ namespace charaCode
 		savePictureBox.Image = movecolor;
 		replaycolor.Dispose();
 		DotToHexSet();
-		BitschengeHex();
+		BitsToHex();
 		pictureBox.Image.Dispose();
 		pictureBox.Image = new Bitmap(pictureBox.Width, pictureBox.Height);
 

@@ -916,7 +916,7 @@ namespace charaCode
         /// <summary>
         /// 領域の内容を16進コードに変換してセット
         /// </summary>
-        private void BitschengeHex()
+        private void BitsToHex()
         {
             // The inverse of DrawDots: row r's selectors ending 0 take columns 0–3 of the half
             // and those ending 1 take columns 4–7.
@@ -986,7 +986,7 @@ namespace charaCode
         private void CodeButton_Click(object sender, EventArgs e)
         {
             DotToHexSet();
-            BitschengeHex();
+            BitsToHex();
         }
 
         /// <summary>
@@ -1096,7 +1096,7 @@ namespace charaCode
             turnbmp.RotateFlip(type);
             savePictureBox.Image = turnbmp;
             DotToHexSet();
-            BitschengeHex();
+            BitsToHex();
             pictureBox.Image = new Bitmap(pictureBox.Width, pictureBox.Height);
 
             DrawDots();
