@@ -173,10 +173,10 @@ namespace charaCode
 		savePictureBox.BackgroundImage = savePictureBox.Image;
 		int x = 0;
 		int y = 0;
-		// Pixels are read from this copy, not from movecolor, so a row written earlier in the loop
+		// Pixels are read from this copy, not from movebmp, so a row written earlier in the loop
 		// is never read again as a source.
-		Bitmap replaycolor = new Bitmap(savePictureBox.BackgroundImage);
-		Bitmap movecolor = new Bitmap(savePictureBox.Image);
+		Bitmap sourcebmp = new Bitmap(savePictureBox.BackgroundImage);
+		Bitmap movebmp = new Bitmap(savePictureBox.Image);
 
 		for (int i = x; i <= x + 16 - 1; i++) {
 			for (int j = y; j <= y + 16 - 1; j++) {
@@ -188,19 +188,19 @@ namespace charaCode
 				} else {
 					a = j;
 				}
-				Color retuen_replacecolor;
+				Color replacecolor;
 				// GetPixel throws when a coordinate is outside the bitmap. Such a dot becomes
 				// transparent instead of stopping the shift.
 				try {
-					retuen_replacecolor = replaycolor.GetPixel(i, a + 1);
+					replacecolor = sourcebmp.GetPixel(i, a + 1);
 				} catch {
-					retuen_replacecolor = Color.FromName("Transparent");
+					replacecolor = Color.FromName("Transparent");
 				}
-				movecolor.SetPixel(i, j, retuen_replacecolor);
+				movebmp.SetPixel(i, j, replacecolor);
 			}
 		}
-		savePictureBox.Image = movecolor;
-		replaycolor.Dispose();
+		savePictureBox.Image = movebmp;
+		sourcebmp.Dispose();
 		// savePictureBox.Image must already hold the shifted bitmap before these calls and the
 		// redraw that follows.
 		DotToHexSet();
@@ -210,7 +210,7 @@ namespace charaCode
 
 		DrawDots();
 		DrawView();
-		movecolor.Dispose();
+		movebmp.Dispose();
 	}
 
 	private void DownButton_Click(object sender, EventArgs e) {
@@ -219,8 +219,8 @@ namespace charaCode
 		savePictureBox.BackgroundImage = savePictureBox.Image;
 		int x = 0;
 		int y = 0;
-		Bitmap replaycolor = new Bitmap(savePictureBox.BackgroundImage);
-		Bitmap movecolor = new Bitmap(savePictureBox.Image);
+		Bitmap sourcebmp = new Bitmap(savePictureBox.BackgroundImage);
+		Bitmap movebmp = new Bitmap(savePictureBox.Image);
 
 		for (int i = x; i <= x + 16 - 1; i++) {
 			for (int j = y; j <= y + 16 - 1; j++) {
@@ -232,17 +232,17 @@ namespace charaCode
 				} else {
 					a = j;
 				}
-				Color retuen_replacecolor;
+				Color replacecolor;
 				try {
-					retuen_replacecolor = replaycolor.GetPixel(i, a - 1);
+					replacecolor = sourcebmp.GetPixel(i, a - 1);
 				} catch {
-					retuen_replacecolor = Color.FromName("Transparent");
+					replacecolor = Color.FromName("Transparent");
 				}
-				movecolor.SetPixel(i, j, retuen_replacecolor);
+				movebmp.SetPixel(i, j, replacecolor);
 			}
 		}
-		savePictureBox.Image = movecolor;
-		replaycolor.Dispose();
+		savePictureBox.Image = movebmp;
+		sourcebmp.Dispose();
 		DotToHexSet();
 		BitsToHex();
 		pictureBox.Image.Dispose();
@@ -250,7 +250,7 @@ namespace charaCode
 
 		DrawDots();
 		DrawView();
-		movecolor.Dispose();
+		movebmp.Dispose();
 	}
 
 	private void LeftButton_Click(object sender, EventArgs e) {
@@ -259,8 +259,8 @@ namespace charaCode
 		savePictureBox.BackgroundImage = savePictureBox.Image;
 		int x = 0;
 		int y = 0;
-		Bitmap replaycolor = new Bitmap(savePictureBox.BackgroundImage);
-		Bitmap movecolor = new Bitmap(savePictureBox.Image);
+		Bitmap sourcebmp = new Bitmap(savePictureBox.BackgroundImage);
+		Bitmap movebmp = new Bitmap(savePictureBox.Image);
 
 		for (int i = y; i <= y + 16 - 1; i++) {
 			for (int j = x; j <= x + 16 - 1; j++) {
@@ -272,17 +272,17 @@ namespace charaCode
 				} else {
 					a = j;
 				}
-				Color retuen_replacecolor;
+				Color replacecolor;
 				try {
-					retuen_replacecolor = replaycolor.GetPixel(1 + a, i);
+					replacecolor = sourcebmp.GetPixel(1 + a, i);
 				} catch {
-					retuen_replacecolor = Color.FromName("Transparent");
+					replacecolor = Color.FromName("Transparent");
 				}
-				movecolor.SetPixel(j, i, retuen_replacecolor);
+				movebmp.SetPixel(j, i, replacecolor);
 			}
 		}
-		savePictureBox.Image = movecolor;
-		replaycolor.Dispose();
+		savePictureBox.Image = movebmp;
+		sourcebmp.Dispose();
 		DotToHexSet();
 		BitsToHex();
 		pictureBox.Image.Dispose();
@@ -290,7 +290,7 @@ namespace charaCode
 
 		DrawDots();
 		DrawView();
-		movecolor.Dispose();
+		movebmp.Dispose();
 	}
 
 	private void RightButton_Click(object sender, EventArgs e) {
@@ -301,8 +301,8 @@ namespace charaCode
 
 		int x = 0;
 		int y = 0;
-		Bitmap replaycolor = new Bitmap(savePictureBox.BackgroundImage);
-		Bitmap movecolor = new Bitmap(savePictureBox.Image);
+		Bitmap sourcebmp = new Bitmap(savePictureBox.BackgroundImage);
+		Bitmap movebmp = new Bitmap(savePictureBox.Image);
 
 		for (int i = y; i <= y + 16 - 1; i++) {
 			for (int j = x; j <= x + 16 - 1; j++) {
@@ -314,17 +314,17 @@ namespace charaCode
 				} else {
 					a = j;
 				}
-				Color retuen_replacecolor;
+				Color replacecolor;
 				try {
-					retuen_replacecolor = replaycolor.GetPixel(a - 1, i);
+					replacecolor = sourcebmp.GetPixel(a - 1, i);
 				} catch {
-					retuen_replacecolor = Color.FromName("Transparent");
+					replacecolor = Color.FromName("Transparent");
 				}
-				movecolor.SetPixel(j, i, retuen_replacecolor);
+				movebmp.SetPixel(j, i, replacecolor);
 			}
 		}
-		savePictureBox.Image = movecolor;
-		replaycolor.Dispose();
+		savePictureBox.Image = movebmp;
+		sourcebmp.Dispose();
 		DotToHexSet();
 		BitsToHex();
 		pictureBox.Image.Dispose();
@@ -332,7 +332,7 @@ namespace charaCode
 
 		DrawDots();
 		DrawView();
-		movecolor.Dispose();
+		movebmp.Dispose();
 	}
 
 	private void Form1_Load(object sender, EventArgs e) {
