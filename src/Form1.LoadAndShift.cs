@@ -171,20 +171,18 @@ namespace charaCode
 		pictureBox.Image = new Bitmap(pictureBox.Width, pictureBox.Height);
 
 		savePictureBox.BackgroundImage = savePictureBox.Image;
-		int x = 0;
-		int y = 0;
 		// Pixels are read from this copy, not from movebmp, so a row written earlier in the loop
 		// is never read again as a source.
 		Bitmap sourcebmp = new Bitmap(savePictureBox.BackgroundImage);
 		Bitmap movebmp = new Bitmap(savePictureBox.Image);
 
-		for (int i = x; i <= x + 16 - 1; i++) {
-			for (int j = y; j <= y + 16 - 1; j++) {
+		for (int i = 0; i <= 15; i++) {
+			for (int j = 0; j <= 15; j++) {
 				int a;
 				// The shift wraps around. Rows 0 to 14 take the row below them, and row 15 uses a
 				// = -1 and so reads row 0, which moves the top row to the bottom.
-				if (j == y + 16 - 1) {
-					a = y - 1;
+				if (j == 15) {
+					a = -1;
 				} else {
 					a = j;
 				}
@@ -194,7 +192,7 @@ namespace charaCode
 				try {
 					replacecolor = sourcebmp.GetPixel(i, a + 1);
 				} catch {
-					replacecolor = Color.FromName("Transparent");
+					replacecolor = Color.Transparent;
 				}
 				movebmp.SetPixel(i, j, replacecolor);
 			}
@@ -217,18 +215,16 @@ namespace charaCode
 		pictureBox.Image = new Bitmap(pictureBox.Width, pictureBox.Height);
 
 		savePictureBox.BackgroundImage = savePictureBox.Image;
-		int x = 0;
-		int y = 0;
 		Bitmap sourcebmp = new Bitmap(savePictureBox.BackgroundImage);
 		Bitmap movebmp = new Bitmap(savePictureBox.Image);
 
-		for (int i = x; i <= x + 16 - 1; i++) {
-			for (int j = y; j <= y + 16 - 1; j++) {
+		for (int i = 0; i <= 15; i++) {
+			for (int j = 0; j <= 15; j++) {
 				int a;
 				// Row 0 uses a = 16 and so reads row 15, which moves the bottom row to the top.
 				// Every other row takes the row above it.
-				if (j == y) {
-					a = y + 16;
+				if (j == 0) {
+					a = 16;
 				} else {
 					a = j;
 				}
@@ -236,7 +232,7 @@ namespace charaCode
 				try {
 					replacecolor = sourcebmp.GetPixel(i, a - 1);
 				} catch {
-					replacecolor = Color.FromName("Transparent");
+					replacecolor = Color.Transparent;
 				}
 				movebmp.SetPixel(i, j, replacecolor);
 			}
@@ -257,18 +253,16 @@ namespace charaCode
 		pictureBox.Image = new Bitmap(pictureBox.Width, pictureBox.Height);
 
 		savePictureBox.BackgroundImage = savePictureBox.Image;
-		int x = 0;
-		int y = 0;
 		Bitmap sourcebmp = new Bitmap(savePictureBox.BackgroundImage);
 		Bitmap movebmp = new Bitmap(savePictureBox.Image);
 
-		for (int i = y; i <= y + 16 - 1; i++) {
-			for (int j = x; j <= x + 16 - 1; j++) {
+		for (int i = 0; i <= 15; i++) {
+			for (int j = 0; j <= 15; j++) {
 				int a;
 				// Columns 0 to 14 take the column to their right, and column 15 reads column 0, so
 				// the left edge wraps to the right.
-				if (j == x + 16 - 1) {
-					a = x - 1;
+				if (j == 15) {
+					a = -1;
 				} else {
 					a = j;
 				}
@@ -276,7 +270,7 @@ namespace charaCode
 				try {
 					replacecolor = sourcebmp.GetPixel(1 + a, i);
 				} catch {
-					replacecolor = Color.FromName("Transparent");
+					replacecolor = Color.Transparent;
 				}
 				movebmp.SetPixel(j, i, replacecolor);
 			}
@@ -299,18 +293,16 @@ namespace charaCode
 		savePictureBox.BackgroundImage = savePictureBox.Image;
 		pictureBox.Image = new Bitmap(pictureBox.Width, pictureBox.Height);
 
-		int x = 0;
-		int y = 0;
 		Bitmap sourcebmp = new Bitmap(savePictureBox.BackgroundImage);
 		Bitmap movebmp = new Bitmap(savePictureBox.Image);
 
-		for (int i = y; i <= y + 16 - 1; i++) {
-			for (int j = x; j <= x + 16 - 1; j++) {
+		for (int i = 0; i <= 15; i++) {
+			for (int j = 0; j <= 15; j++) {
 				int a;
 				// Column 0 uses a = 16 and so reads column 15, which moves the right edge to the
 				// left. Every other column takes the column to its left.
-				if (j == x) {
-					a = x + 16;
+				if (j == 0) {
+					a = 16;
 				} else {
 					a = j;
 				}
@@ -318,7 +310,7 @@ namespace charaCode
 				try {
 					replacecolor = sourcebmp.GetPixel(a - 1, i);
 				} catch {
-					replacecolor = Color.FromName("Transparent");
+					replacecolor = Color.Transparent;
 				}
 				movebmp.SetPixel(j, i, replacecolor);
 			}
