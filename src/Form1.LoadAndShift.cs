@@ -22,12 +22,10 @@ namespace charaCode
 			this.openFileDialog.Filter = "テキスト形式|*.csv";
 
 			// [OK] ボタンがクリックされたら、選択されたファイルを読み込み、ファイル名が空なら警告を表示して終了する。
-			DialogResult dr_messagebox = openFileDialog.ShowDialog();
-
 		// Cancelling the dialog leaves the selectors and both images untouched.
-		if (dr_messagebox == DialogResult.OK)	{
+		if (openFileDialog.ShowDialog() == DialogResult.OK)	{
 			if (openFileDialog.FileName != "") {
-				str_hex_buffer = System.IO.File.ReadAllLines(@openFileDialog.FileName);
+				str_hex_buffer = System.IO.File.ReadAllLines(openFileDialog.FileName);
 				// A file of fewer than 32 lines, or with a line that does not start with two hex
 				// digits, is refused before anything is cleared.
 				if (str_hex_buffer.Length < 32 || Array.FindIndex(str_hex_buffer, 0, 32, s => s.Length < 2 || !Uri.IsHexDigit(s[0]) || !Uri.IsHexDigit(s[1])) >= 0) {
@@ -61,7 +59,7 @@ namespace charaCode
 		if (char.IsLower(hex_data[j + 1])) {
 			hex_data[j + 1] = char.ToUpper(hex_data[j + 1]);
 		}
-		j += 1 * 2;
+		j += 2;
 		} // for i = 32
 
 		// Lines 0 to 15 fill the L selectors and lines 16 to 31 fill the R selectors, two
