@@ -781,7 +781,7 @@ namespace charaCode
         /// 各点の描画
         /// </summary>
         /// <param name="code">出力コード</param>
-        private void DrawDot(int[,] code, int id, bool lr)
+        private void DrawDot(int[,] code, int row, bool lr)
         { 
             // Each call copies both images, paints onto the copies and then swaps them in. A row
             // is therefore added on top of whatever was already shown. Cells whose bit is 0 are
@@ -795,33 +795,33 @@ namespace charaCode
             Graphics g1 = Graphics.FromImage(drabmp);               //グラフィックへドロー
             Graphics g2 = Graphics.FromImage(savebmp);              //グラフィックへドロー
 
-            int itemp = 0;                                          //領域に置き換え
-            int jtemp = 0;
+            int draoffset = 0;                                      //領域に置き換え
+            int saveoffset = 0;
 
             // The right half uses the same 8-column row layout, shifted 8 cells across. On the
             // 400-pixel grid that is 200 pixels (8 × 25), and on the 16-pixel saved image it is 8
             // pixels.
             if (lr)                                                 //右側処理
             {
-                itemp = 200;
-                jtemp = 8;
+                draoffset = 200;
+                saveoffset = 8;
             }
 
-            // j is the column within the half and id is the row. For example, right half, row 3,
-            // column 2 fills the display rectangle at (2×25+200, 3×25) = (250, 75) and the saved
-            // pixel at (2+8, 3) = (10, 3).
+            // j is the column within the half. For example, right half, row 3, column 2 fills the
+            // display rectangle at (2×25+200, 3×25) = (250, 75) and the saved pixel at
+            // (2+8, 3) = (10, 3).
             for (int j = 0;j <= 7;j++) {
                 int x = j * 25;                 //表示ペイン
-                int y = id * 25;
+                int y = row * 25;
             
-                if (code[id, j] == 1)
+                if (code[row, j] == 1)
                 {
                     // The 25 × 25 fill covers pixels x to x+24. This includes the grid line drawn
                     // at the cell's right and bottom edge, so a filled cell hides that line.
-                    g1.FillRectangle(b, x + itemp, y, 25, 25);
+                    g1.FillRectangle(b, x + draoffset, y, 25, 25);
                     // One pixel per cell, so the 16 × 16 saved image is a 1:1 copy of the pattern
                     // in the current drawing colour.
-                    g2.FillRectangle(b, j + jtemp, id, 1, 1);
+                    g2.FillRectangle(b, j + saveoffset, row, 1, 1);
                 }
             }
 
