@@ -168,7 +168,7 @@ namespace charaCode
             toolTip.SetToolTip(this.leftButton, "左移動");
             toolTip.SetToolTip(this.rightButton, "右移動");
 
-            //PictureBoxの初期化设定
+            //PictureBoxの初期化設定
             Bitmap bmp0 = new Bitmap(400, 400);                 //背景画像
             pictureBox.Image = bmp0;
             // Image and BackgroundImage start as one shared bitmap.
@@ -873,7 +873,6 @@ namespace charaCode
                     for (int y = 0; y <= 15; y++) 
                     {
                         Color c = savebmp.GetPixel(x, y);
-                        Brush b = new SolidBrush(c);
 
                         // Only fully opaque pixels count as set. Untouched pixels of the initial
                         // bitmap have alpha 0. Painted pixels count only if the drawing colour
@@ -891,7 +890,6 @@ namespace charaCode
                                 areaR[y, x - 8] = 1;
                             }
                         }
-                        b.Dispose();
                     }
             }
             savebmp.Dispose();
